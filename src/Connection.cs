@@ -44,7 +44,8 @@ namespace CalveVik
         try 
         { 
             //try this first because often proxies can open webpage even with no internet connectivity
-            WebProxy proxy = new WebProxy();
+            // The proxy that the ProxyServer and ProxyPort settings name, or none when ProxyServer is empty.
+            WebProxy proxy = ProxyServer.Length > 0 ? new WebProxy(String.Format("http://{0}:{1}", ProxyServer, ProxyPort)) : new WebProxy();
             // Both username and password must be non-empty to use explicit credentials; otherwise
             // the logged-on user's credentials are sent. A null username or password throws here
             // and ends up as No.
@@ -74,7 +75,7 @@ namespace CalveVik
                 try
                 {
                     client.Credentials = proxy.Credentials;
-                    client.OpenRead(ProxyTestURL);
+                    client.OpenRead(ProxyTestURL).Close();
                     return ConnectionResult.Yes;
                 }
                 catch (WebException ex)
@@ -123,7 +124,7 @@ namespace CalveVik
         WebClient client = new WebClient(); 
         try 
         { 
-            client.OpenRead(ProxyTestURL); 
+            client.OpenRead(ProxyTestURL).Close(); 
             return ProxyResults.Connected; 
         } 
         catch (WebException exception) 
@@ -150,7 +151,7 @@ namespace CalveVik
     { 
         try 
         { 
-            return String.Format("http://{0}:{1}", WebRequest.DefaultWebProxy .GetProxy(new Uri("http://google.com")).Authority, WebRequest.DefaultWebProxy .GetProxy(new Uri("http://google.com")).Port); 
+            return String.Format("http://{0}:{1}", WebRequest.DefaultWebProxy .GetProxy(new Uri("http://google.com")).Host, WebRequest.DefaultWebProxy .GetProxy(new Uri("http://google.com")).Port); 
         } 
         catch (Exception) 
         { 

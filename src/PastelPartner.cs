@@ -2,6 +2,8 @@ using System;
 using System.Data;
 using System.Text;
 using System.Collections.Specialized;
+using System.Configuration;
+using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Net.NetworkInformation;
@@ -25,8 +27,8 @@ namespace CalveVik
             Connection oConnection = new Connection();
             oConnection.DefaultWebProxy = true;
             // Only reachability of this address decides whether the survey is sent; the survey
-            // server itself is not tested.
-            oConnection.ProxyTestURL = "http://google.com";
+            // server itself is not tested. The calling program's config may name it.
+            oConnection.ProxyTestURL = ConfigurationManager.AppSettings["ProxyTestURL"] ?? "http://google.com";
             oConnection.ProxyUsername = ProxyUser;
             oConnection.ProxyPassword = ProxyPassword;
             Connection.ConnectionResult result = oConnection.CanConnectToWeb();
@@ -77,7 +79,7 @@ namespace CalveVik
         {
             Connection oConnection = new Connection();
             oConnection.DefaultWebProxy = true;
-            oConnection.ProxyTestURL = "http://google.com";
+            oConnection.ProxyTestURL = ConfigurationManager.AppSettings["ProxyTestURL"] ?? "http://google.com";
             oConnection.ProxyUsername = ProxyUser;
             oConnection.ProxyPassword = ProxyPassword;
             Connection.ConnectionResult result = oConnection.CanConnectToWeb();
@@ -142,9 +144,9 @@ namespace CalveVik
                     UpdateOnExist = UpdateOnExist,
                     OSInfo = OS
                 };
-                // The third argument is sent as the Content-Type header. The body is wrapped as
+                // POSTs to restapi/InsertInstallationSurvey as JSON. The body is wrapped as
                 // {"installationSurvey": {...}}.
-                SendRequestJSON(ServerURL, "POST", "InsertInstallationSurvey", new { installationSurvey = data });
+                SendRequestJSON(ServerURL + "InsertInstallationSurvey", "POST", "application/json", new { installationSurvey = data });
             }
             catch (Exception )
             {
@@ -221,6 +223,44 @@ namespace CalveVik
                 throw; 
             }
         } 
+
+        /// <summary>
+        /// Reads the accounting serial number for this Style (edition) and AppBuild from the
+        /// serial.txt that the program keeps in AppPath, one "Style,Build,SerialNumber" a line;
+        /// empty when the folder, the file or the entry is missing.
+        /// </summary>
+        [MethodImplAttribute(MethodImplOptions.NoInlining)]
+        protected internal string GetAccountingSN(string AppPath, short AppBuild, string Style)
+        {
+            string sFile = Path.Combine(AppPath, "serial.txt");
+            if (!File.Exists(sFile))
+                return string.Empty;
+            foreach (string sLine in File.ReadAllLines(sFile))
+            {
+                string[] sParts = sLine.Split(',');
+                // A build that is not a number throws FormatException here.
+                if (sParts.Length == 3 && sParts[0].Trim() == Style && short.Parse(sParts[1]) == AppBuild)
+                    return sParts[2].Trim();
+            }
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// Reads the payroll serial number, a whole number alone in the serial.txt that the
+        /// program keeps in AppPath; empty when the folder, the file or the number is missing.
+        /// </summary>
+        [MethodImplAttribute(MethodImplOptions.NoInlining)]
+        protected internal string GetPayrollSN(string AppPath)
+        {
+            string sFile = Path.Combine(AppPath, "serial.txt");
+            if (!File.Exists(sFile))
+                return string.Empty;
+            string sSerial = File.ReadAllText(sFile).Trim();
+            if (sSerial.Length == 0)
+                return string.Empty;
+            // A serial that is not a number throws FormatException here.
+            return long.Parse(sSerial).ToString();
+        }
         #endregion Methods 
     }
 }
