@@ -44,9 +44,9 @@ namespace CalveVik
         try 
         { 
             //try this first because often proxies can open webpage even with no internet connectivity
-            // The proxy that the ProxyServer and ProxyPort settings name; none when ProxyServer is
-            // empty.
-            WebProxy proxy = ProxyServer.Length > 0 ? new WebProxy(String.Format("http://{0}:{1}", ProxyServer, ProxyPort)) : new WebProxy();
+            // The proxy that the ProxyServer and ProxyPort settings name; the system-configured
+            // proxy when ProxyServer is empty.
+            IWebProxy proxy = ProxyServer.Length > 0 ? new WebProxy(String.Format("http://{0}:{1}", ProxyServer, ProxyPort)) : WebRequest.GetSystemWebProxy();
             // Both username and password must be non-empty to use explicit credentials; otherwise
             // the logged-on user's credentials are sent. A null username or password throws here
             // and ends up as No.

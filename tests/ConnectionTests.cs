@@ -91,6 +91,20 @@ namespace CalveVik.Tests
         }
 
         [Fact]
+        public void CanConnectToWeb_WithoutProxyServer_UsesSystemProxy()
+        {
+            Environment.SetEnvironmentVariable("http_proxy", String.Format("http://127.0.0.1:{0}/", _proxyPort));
+            try
+            {
+                Assert.Equal(Connection.ConnectionResult.AuthRequired, Check(ProxiedURL, 0));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("http_proxy", null);
+            }
+        }
+
+        [Fact]
         public void GetProxyServer_GivesProxyOfLastCheck()
         {
             Connection connection = new Connection { ProxyTestURL = ProxiedURL, ProxyServer = "127.0.0.1", ProxyPort = _proxyPort.ToString() };
