@@ -13,7 +13,7 @@ namespace CalveVik
         #region Fields (1) 
         
         private string _proxyTestURL; 
-        #endregion Properties 
+        #endregion Fields 
     
         #region Methods (6) 
         /// <summary>
